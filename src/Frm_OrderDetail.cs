@@ -117,7 +117,7 @@ namespace apporder
                 }
                 table_orderDetail.Controls.Clear();
 
-                string url = "https://api.order-service.example/apporder/pos/order/getOrder.php";
+                string url = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + "/apporder/pos/order/getOrder.php";
                 using (HttpClient client = new HttpClient())
                 {
                     // POST 요청 본문
@@ -268,7 +268,7 @@ namespace apporder
         {
             try
             {
-                string url = "https://api.order-service.example/apporder/pos/order/state.php";
+                string url = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + "/apporder/pos/order/state.php";
                 using (HttpClient client = new HttpClient())
                 {
                     // POST 요청 본문

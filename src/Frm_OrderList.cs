@@ -97,7 +97,7 @@ namespace apporder
             
             try
             {
-                string url = $"https://api.orders-backend.example/apporder/pos/order/orderList.php?state={state}&page={page}";
+                string url = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + $"/apporder/pos/order/orderList.php?state={state}&page={page}";
                 using (var client = new System.Net.Http.HttpClient())
                 {
                     client.DefaultRequestHeaders.Add("Authorization", store["st_token"].ToString());

@@ -36,7 +36,7 @@ namespace apporder
 
             try
             {
-                String url = "https://api.order-service.example/apporder/pos/login.php";
+                String url = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + "/apporder/pos/login.php";
 
                 using (var client = new HttpClient())
                 {

@@ -72,7 +72,7 @@ namespace apporder
         /// and advanced by player_Tick.
         /// </summary>
         private int repeatTime = 0;
-        private SocketIOClient.SocketIO client = new SocketIOClient.SocketIO("http://203.0.113.10:4485");
+        private SocketIOClient.SocketIO client = new SocketIOClient.SocketIO(System.Configuration.ConfigurationManager.AppSettings["socketUrl"]);
         /// <summary>
         /// Holds receipt ids pushed by the socket "alert" event. timer_alert_Tick takes one per
         /// tick on the UI thread.
@@ -681,7 +681,7 @@ namespace apporder
         {
             try
             {
-                string url = "https://api.orderhub.example/apporder/pos/setting/isopen.php";
+                string url = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + "/apporder/pos/setting/isopen.php";
 
                 using (HttpClient client = new HttpClient())
                 {
@@ -714,7 +714,7 @@ namespace apporder
         {
             try
             {
-                string url = "https://api.orderhub.example/apporder/pos/order/state.php";
+                string url = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + "/apporder/pos/order/state.php";
 
                 using (HttpClient client = new HttpClient())
                 {

@@ -70,7 +70,7 @@ namespace apporder.subFrm
             clearCalendar();
             try
             {
-                string url = String.Format("https://api.pos-orders.example/apporder/pos/calendar/calendar.php?y={0}&m={1}", year, month);
+                string url = String.Format(System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + "/apporder/pos/calendar/calendar.php?y={0}&m={1}", year, month);
                 using (var client = new HttpClient())
                 {
                     client.DefaultRequestHeaders.Add("Authorization", store["st_token"].ToString());

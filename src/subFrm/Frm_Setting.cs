@@ -287,7 +287,7 @@ namespace apporder.subFrm
         {
             try
             {
-                string url = "https://api.ordersvc.example/apporder/pos/setting/isopen.php";
+                string url = System.Configuration.ConfigurationManager.AppSettings["apiUrl"] + "/apporder/pos/setting/isopen.php";
                 using (HttpClient client = new HttpClient())
                 {
                     client.DefaultRequestHeaders.Add("Authorization", store["st_token"].ToString());

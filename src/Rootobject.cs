@@ -1,0 +1,9 @@
+namespace apporder
+{
+    /// <summary>
+    /// Frm_Stamp imports its members with "using static"; nothing reads one.
+    /// </summary>
+    public class Rootobject
+    {
+    }
+}

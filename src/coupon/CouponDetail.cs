@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+namespace apporder.coupon
+{
+    public class CouponDetail : UserControl
+    {
+        public CouponDetail(Control parent, JToken store) { }
+        public void getStampList(string a, string b) { }
+        public void getStampList(int p) { }
+        public void getCouponList(int p) { }
+        public async Task getStampUser(string uid, string phone, int page) { }
+        public async Task getCouponDetail(string code) { }
+    }
+}
