@@ -197,6 +197,8 @@ namespace apporder
 
             client.OnDisconnected += (sender, e) =>
             {
+                // Closing the window or logging out disconnects on purpose: no reconnect then.
+                if (e == "io client disconnect") return;
                 lbl_state.Text = "연결중단";
                 lamp_state.CircleColor = Color.Red;
                 frm_Setting.setStroeState(false);
@@ -255,6 +257,7 @@ namespace apporder
         /// </summary>
         private async void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
+            top.Close();
             if (await toggleStoreState(false))
             {
                 this.frm_Setting.setStroeState(false);

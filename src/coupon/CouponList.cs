@@ -1,15 +1,97 @@
+using apporder.subFrm;
+using apporder.util;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Newtonsoft.Json.Linq;
+
 namespace apporder.coupon
 {
+    /// <summary>
+    /// 쿠폰 사용 로그: the used coupons, newest first, page by page.
+    /// </summary>
     public class CouponList : UserControl
     {
-        public CouponList(Control parent, JToken store) { }
-        public void getStampList(string a, string b) { }
-        public void getStampList(int p) { }
-        public void getCouponList(int p) { }
-        public async Task getStampUser(string uid, string phone, int page) { }
-        public async Task getCouponDetail(string code) { }
+        private Frm_Coupon frm_Coupon;
+        private JToken store;
+        private Label lbl_title;
+        public PagedList coupons;
+
+        public CouponList(Frm_Coupon frm_Coupon, JToken store)
+        {
+            this.frm_Coupon = frm_Coupon;
+            this.store = store;
+            InitializeComponent();
+            coupons.loadPage = getCouponLog;
+        }
+
+        public async void getCouponList(int page)
+        {
+            await getCouponLog(page);
+        }
+
+        private async Task getCouponLog(int page)
+        {
+            try
+            {
+                JObject obj = await Api.get(store, "coupon/couponList.php?page=" + page);
+                if (obj["result"].ToString() == "0000")
+                {
+                    var rows = new List<ListViewItem>();
+                    foreach (JToken coupon in obj["coupons"])
+                    {
+                        rows.Add(new ListViewItem(new[] { coupon["usedAt"].ToString(), coupon["name"].ToString(), coupon["phone"].ToString(), coupon["code"].ToString() }));
+                    }
+                    coupons.setRows(page, rows, "사용된 쿠폰이 없습니다.");
+                }
+                else
+                {
+                    MessageBox.Show(obj["msg"].ToString());
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error: " + ex.Message);
+            }
+        }
+
+        private void CouponList_Load(object sender, EventArgs e)
+        {
+            getCouponList(1);
+        }
+
+        private void InitializeComponent()
+        {
+            lbl_title = new Label();
+            coupons = new PagedList(true, "사용일시", "쿠폰명", "휴대폰번호", "쿠폰번호");
+            SuspendLayout();
+            // 
+            // lbl_title
+            // 
+            lbl_title.Dock = DockStyle.Top;
+            lbl_title.Font = new Font("맑은 고딕", 14F, FontStyle.Bold);
+            lbl_title.Name = "lbl_title";
+            lbl_title.Padding = new Padding(10, 0, 0, 0);
+            lbl_title.Size = new Size(480, 50);
+            lbl_title.Text = "쿠폰 사용 로그";
+            lbl_title.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // coupons
+            // 
+            coupons.Dock = DockStyle.Fill;
+            coupons.Name = "coupons";
+            // 
+            // CouponList
+            // 
+            BackColor = Color.White;
+            Controls.Add(coupons);
+            Controls.Add(lbl_title);
+            Name = "CouponList";
+            Size = new Size(480, 490);
+            Load += new EventHandler(CouponList_Load);
+            ResumeLayout(false);
+        }
     }
 }

@@ -1,15 +1,94 @@
-using System.Threading.Tasks;
-using System.Windows.Forms;
+using apporder.util;
 using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace apporder.stamp
 {
+    /// <summary>
+    /// 스탬프 조회: the customers found by phone number or membership barcode. A click on a row opens
+    /// the customer.
+    /// </summary>
     public class StampList : UserControl
     {
-        public StampList(Control parent, JToken store) { }
-        public void getStampList(string a, string b) { }
-        public void getStampList(int p) { }
-        public void getCouponList(int p) { }
-        public async Task getStampUser(string uid, string phone, int page) { }
-        public async Task getCouponDetail(string code) { }
+        private Frm_Stamp frm_Stamp;
+        private JToken store;
+        private Label lbl_title;
+        public PagedList users;
+
+        public StampList(Frm_Stamp frm_Stamp, JToken store)
+        {
+            this.frm_Stamp = frm_Stamp;
+            this.store = store;
+            InitializeComponent();
+            users.setEmpty("번호를 입력하고 조회하세요.");
+        }
+
+        public async void getStampList(string searchMode, string number)
+        {
+            users.setEmpty("조회중...");
+            try
+            {
+                JObject obj = await Api.get(store, "stamp/stampList.php?type=" + searchMode + "&search=" + Uri.EscapeDataString(number));
+                if (obj["result"].ToString() == "0000")
+                {
+                    var rows = new List<ListViewItem>();
+                    foreach (JToken user in obj["users"])
+                    {
+                        rows.Add(new ListViewItem(new[] { user["phone"].ToString(), user["stamp"] + "개" }) { Tag = user });
+                    }
+                    users.setRows(1, rows, "조회된 고객이 없습니다.");
+                    return;
+                }
+                MessageBox.Show(obj["msg"].ToString());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error: " + ex.Message);
+            }
+            users.setEmpty("번호를 입력하고 조회하세요.");
+        }
+
+        private void list_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (users.list.SelectedItems.Count == 0) return;
+            JToken user = (JToken)users.list.SelectedItems[0].Tag;
+            users.list.SelectedItems.Clear();
+            frm_Stamp.getStampUser(user["uid"].ToString(), user["phone"].ToString());
+        }
+
+        private void InitializeComponent()
+        {
+            lbl_title = new Label();
+            users = new PagedList(false, "휴대폰번호", "스탬프");
+            SuspendLayout();
+            // 
+            // lbl_title
+            // 
+            lbl_title.Dock = DockStyle.Top;
+            lbl_title.Font = new Font("맑은 고딕", 14F, FontStyle.Bold);
+            lbl_title.Name = "lbl_title";
+            lbl_title.Padding = new Padding(10, 0, 0, 0);
+            lbl_title.Size = new Size(480, 50);
+            lbl_title.Text = "스탬프 조회";
+            lbl_title.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // users
+            // 
+            users.Dock = DockStyle.Fill;
+            users.Name = "users";
+            users.list.SelectedIndexChanged += new EventHandler(list_SelectedIndexChanged);
+            // 
+            // StampList
+            // 
+            BackColor = Color.White;
+            Controls.Add(users);
+            Controls.Add(lbl_title);
+            Name = "StampList";
+            Size = new Size(480, 490);
+            ResumeLayout(false);
+        }
     }
 }
