@@ -44,13 +44,15 @@ namespace apporder.Tests
                 Ui.Field<CheckBox>(login, "chk_AutoLogin").Checked = true;
             });
             Ui.Post(Ui.Field<Button>(login, "btn_Login").PerformClick);
-            Ui.WaitFor(() => Ui.Form<Main>() != null && Ui.Field<Label>(Ui.Form<Main>(), "lbl_state").Text == "연결됨", "Main");
+            Ui.WaitFor(() => Ui.Form<Main>() != null, "Main");
+            Connected(Ui.Form<Main>());
             Ui.Post(Ui.Form<Main>().Close);
             Ui.WaitFor(() => Ui.Form<Main>() == null, "Main to close");
             Assert.NotNull(Reg.GetValue("password"));
 
             Ui.Post(() => new Login().Show());
             Ui.WaitFor(() => Ui.Form<Main>() != null, "Main by auto-login");
+            Connected(Ui.Form<Main>());
         }
     }
 }

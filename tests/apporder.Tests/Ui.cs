@@ -80,7 +80,8 @@ namespace apporder.Tests
             var watch = Stopwatch.StartNew();
             while (!Get(condition))
             {
-                if (watch.Elapsed.TotalSeconds > seconds) throw new TimeoutException("waited for " + what);
+                if (watch.Elapsed.TotalSeconds > seconds)
+                    throw new TimeoutException("waited for " + what + (HasMessageBox() ? "; a message box says: " + Field<string>(messageBox(), "msgbox_text") : ""));
                 Thread.Sleep(100);
             }
         }
@@ -126,6 +127,11 @@ namespace apporder.Tests
             Post(() => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args));
 
         public static void Click(Control control) => Post(() => control.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty }));
+
+        /// <summary>
+        /// The keypads act on MouseDown.
+        /// </summary>
+        public static void Press(Control control) => Post(() => control.GetType().GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) }));
 
         public static string Text(Control control) => Get(() => control.Text);
     }
@@ -243,8 +249,14 @@ namespace apporder.Tests
             });
             Ui.Post(Ui.Field<Button>(login, "btn_Login").PerformClick);
             Ui.WaitFor(() => Ui.Form<Main>() != null, "Main");
-            Main main = Ui.Form<Main>();
-            Ui.WaitFor(() => Ui.Field<Label>(main, "lbl_state").Text == "연결됨", "the socket to join the room");
+            return Connected(Ui.Form<Main>());
+        }
+
+        protected static Main Connected(Main main)
+        {
+            Ui.WaitFor(() => Ui.Field<Label>(main, "lbl_state").Text == "연결됨", "the socket to connect");
+            // 연결됨 shows before joinRoom is sent.
+            Thread.Sleep(500);
             return main;
         }
 
