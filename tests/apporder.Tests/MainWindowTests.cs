@@ -1,0 +1,56 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace apporder.Tests
+{
+    public class MainWindowTests : AppTest
+    {
+        [Fact]
+        public void DragByTheTopBarAndTheSlideMenu()
+        {
+            Main main = Login();
+            Point from = Ui.Get(() => main.Location);
+            var top = Ui.Field<Panel>(main, "panel_top");
+            Ui.Call(main, "Top_MouseDown", top, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+            Ui.Call(main, "Top_MouseMove", top, new MouseEventArgs(MouseButtons.Left, 0, 60, 40, 0));
+            Ui.WaitFor(() => main.Location == new Point(from.X + 50, from.Y + 30), "dragged by the top bar");
+
+            var menu = Ui.Field<Panel>(main, "panel_menu");
+            Ui.Post(Ui.Field<Button>(main, "btn_menu").PerformClick);
+            Ui.WaitFor(() => menu.Visible && menu.Left == 0, "the menu open");
+            Ui.Post(Ui.Field<Button>(main, "btn_menuClose").PerformClick);
+            Ui.WaitFor(() => !menu.Visible, "the menu closed");
+        }
+
+        [Fact]
+        public void LogoutForgetsThePasswordAndShowsLoginWithoutReconnecting()
+        {
+            Main main = Login();
+            Reg.SetValue("password", new byte[] { 1, 2, 3 });
+            Ui.Click(Ui.Field<Button>(main, "btn_logout"));
+            Ui.WaitFor(() => Ui.Form<Main>() == null, "Main closed");
+            Ui.WaitFor(() => Ui.Form<Top>() == null, "Top closed");
+            Ui.WaitFor(() => Ui.Form<Login>() != null, "Login back");
+            Assert.Null(Reg.GetValue("password"));
+            System.Threading.Thread.Sleep(1000);
+            Assert.False(Ui.HasMessageBox());
+        }
+
+        [Fact]
+        public void ClosingTheWindowClosesTheStoreAndEndsTheProgram()
+        {
+            Main main = Login();
+            Server.Call("pos/setting/isopen.php", new { isOpen = "true" }, Ui.Get(() => main.store["st_token"].ToString()));
+            int exits = Ui.ExitCalls;
+            Ui.Post(Ui.Field<Button>(main, "btn_Close").PerformClick);
+            Ui.WaitFor(() => Ui.ExitCalls == exits + 1, "the program to end");
+            Assert.Equal("0", Server.Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_isopen"].ToString());
+            System.Threading.Thread.Sleep(1000);
+            Assert.False(Ui.HasMessageBox());
+        }
+    }
+}
