@@ -38,48 +38,31 @@ namespace apporder.coupon
             this.code = code;
             foreach (Label label in new[] { lbl_name, lbl_code, lbl_phone, lbl_expire, lbl_state }) label.Text = "";
             btn_use.Enabled = false;
-            try
+            JObject obj = await Api.result(Api.post(store, "coupon/couponDetail.php", new { code = code }));
+            if (obj == null)
             {
-                JObject obj = await Api.post(store, "coupon/couponDetail.php", new { code = code });
-                if (obj["result"].ToString() == "0000")
-                {
-                    JToken coupon = obj["coupon"];
-                    lbl_name.Text = coupon["name"].ToString();
-                    lbl_code.Text = coupon["code"].ToString();
-                    lbl_phone.Text = coupon["phone"].ToString();
-                    lbl_expire.Text = coupon["expire"].ToString() + " 까지";
-                    lbl_state.Text = coupon["state"].ToString() + (coupon["usedAt"].ToString() == "" ? "" : " (" + coupon["usedAt"] + ")");
-                    lbl_state.ForeColor = coupon["state"].ToString() == "사용가능" ? Color.FromArgb(80, 124, 243) : Color.FromArgb(254, 101, 126);
-                    btn_use.Enabled = true;
-                    return;
-                }
-                MessageBox.Show(obj["msg"].ToString());
+                frm_Coupon.hideCouponDetail();
+                return;
             }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
-            }
-            frm_Coupon.hideCouponDetail();
+            JToken coupon = obj["coupon"];
+            lbl_name.Text = coupon["name"].ToString();
+            lbl_code.Text = coupon["code"].ToString();
+            lbl_phone.Text = coupon["phone"].ToString();
+            lbl_expire.Text = coupon["expire"].ToString() + " 까지";
+            lbl_state.Text = coupon["state"].ToString() + (coupon["usedAt"].ToString() == "" ? "" : " (" + coupon["usedAt"] + ")");
+            lbl_state.ForeColor = coupon["state"].ToString() == "사용가능" ? Color.FromArgb(80, 124, 243) : Color.FromArgb(254, 101, 126);
+            btn_use.Enabled = true;
         }
 
         private async void btn_use_Click(object sender, EventArgs e)
         {
             btn_use.Enabled = false;
-            try
+            if (await Api.result(Api.post(store, "coupon/useCoupon.php", new { code = code })) != null)
             {
-                JObject obj = await Api.post(store, "coupon/useCoupon.php", new { code = code });
-                if (obj["result"].ToString() == "0000")
-                {
-                    await getCouponDetail(code);
-                    frm_Coupon.couponList.getCouponList(1);
-                    frm_Coupon.clearCouponNum();
-                    return;
-                }
-                MessageBox.Show(obj["msg"].ToString());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
+                await getCouponDetail(code);
+                frm_Coupon.couponList.getCouponList(1);
+                frm_Coupon.clearCouponNum();
+                return;
             }
             btn_use.Enabled = true;
         }

@@ -2,7 +2,6 @@ using apporder.subFrm;
 using apporder.util;
 using Newtonsoft.Json.Linq;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -34,27 +33,8 @@ namespace apporder.coupon
 
         private async Task getCouponLog(int page)
         {
-            try
-            {
-                JObject obj = await Api.get(store, "coupon/couponList.php?page=" + page);
-                if (obj["result"].ToString() == "0000")
-                {
-                    var rows = new List<ListViewItem>();
-                    foreach (JToken coupon in obj["coupons"])
-                    {
-                        rows.Add(new ListViewItem(new[] { coupon["usedAt"].ToString(), coupon["name"].ToString(), coupon["phone"].ToString(), coupon["code"].ToString() }));
-                    }
-                    coupons.setRows(page, rows, "사용된 쿠폰이 없습니다.");
-                }
-                else
-                {
-                    MessageBox.Show(obj["msg"].ToString());
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
-            }
+            await coupons.load(store, "coupon/couponList.php?page=" + page, page, "coupons",
+                coupon => new[] { coupon["usedAt"].ToString(), coupon["name"].ToString(), coupon["phone"].ToString(), coupon["code"].ToString() }, "사용된 쿠폰이 없습니다.");
         }
 
         private void CouponList_Load(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using apporder.util;
 using Newtonsoft.Json.Linq;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -29,26 +28,11 @@ namespace apporder.stamp
         public async void getStampList(string searchMode, string number)
         {
             users.setEmpty("조회중...");
-            try
+            if (await users.load(store, "stamp/stampList.php?type=" + searchMode + "&search=" + Uri.EscapeDataString(number), 1, "users",
+                user => new[] { user["phone"].ToString(), user["stamp"] + "개" }, "조회된 고객이 없습니다.") == null)
             {
-                JObject obj = await Api.get(store, "stamp/stampList.php?type=" + searchMode + "&search=" + Uri.EscapeDataString(number));
-                if (obj["result"].ToString() == "0000")
-                {
-                    var rows = new List<ListViewItem>();
-                    foreach (JToken user in obj["users"])
-                    {
-                        rows.Add(new ListViewItem(new[] { user["phone"].ToString(), user["stamp"] + "개" }) { Tag = user });
-                    }
-                    users.setRows(1, rows, "조회된 고객이 없습니다.");
-                    return;
-                }
-                MessageBox.Show(obj["msg"].ToString());
+                users.setEmpty("번호를 입력하고 조회하세요.");
             }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
-            }
-            users.setEmpty("번호를 입력하고 조회하세요.");
         }
 
         private void list_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using apporder.util;
 using Newtonsoft.Json.Linq;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -34,27 +33,8 @@ namespace apporder.stamp
 
         private async Task getStampLog(int page)
         {
-            try
-            {
-                JObject obj = await Api.get(store, "stamp/stampLog.php?page=" + page);
-                if (obj["result"].ToString() == "0000")
-                {
-                    var rows = new List<ListViewItem>();
-                    foreach (JToken log in obj["logs"])
-                    {
-                        rows.Add(new ListViewItem(new[] { log["time"].ToString(), log["phone"].ToString(), log["stamp"] + "개" }));
-                    }
-                    logs.setRows(page, rows, "적립 내역이 없습니다.");
-                }
-                else
-                {
-                    MessageBox.Show(obj["msg"].ToString());
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
-            }
+            await logs.load(store, "stamp/stampLog.php?page=" + page, page, "logs",
+                log => new[] { log["time"].ToString(), log["phone"].ToString(), log["stamp"] + "개" }, "적립 내역이 없습니다.");
         }
 
         private void btn_close_Click(object sender, EventArgs e)

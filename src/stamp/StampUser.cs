@@ -1,7 +1,6 @@
 using apporder.util;
 using Newtonsoft.Json.Linq;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -37,49 +36,21 @@ namespace apporder.stamp
         {
             this.uid = uid;
             lbl_phone.Text = phone;
-            try
+            JObject obj = await logs.load(store, "stamp/stampUser.php?uid=" + Uri.EscapeDataString(uid) + "&page=" + page, page, "logs",
+                log => new[] { log["time"].ToString(), log["stamp"] + "개" }, "적립 내역이 없습니다.");
+            if (obj != null)
             {
-                JObject obj = await Api.get(store, "stamp/stampUser.php?uid=" + Uri.EscapeDataString(uid) + "&page=" + page);
-                if (obj["result"].ToString() == "0000")
-                {
-                    lbl_stamp.Text = "스탬프 " + obj["user"]["stamp"] + "개";
-                    var rows = new List<ListViewItem>();
-                    foreach (JToken log in obj["logs"])
-                    {
-                        rows.Add(new ListViewItem(new[] { log["time"].ToString(), log["stamp"] + "개" }));
-                    }
-                    logs.setRows(page, rows, "적립 내역이 없습니다.");
-                }
-                else
-                {
-                    MessageBox.Show(obj["msg"].ToString());
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
+                lbl_stamp.Text = "스탬프 " + obj["user"]["stamp"] + "개";
             }
         }
 
         private async void btn_add_Click(object sender, EventArgs e)
         {
             btn_add.Enabled = false;
-            try
+            if (await Api.result(Api.post(store, "stamp/addStamp.php", new { uid = uid, count = (int)num_count.Value })) != null)
             {
-                JObject obj = await Api.post(store, "stamp/addStamp.php", new { uid = uid, count = (int)num_count.Value });
-                if (obj["result"].ToString() == "0000")
-                {
-                    num_count.Value = 1;
-                    await getStampUser(uid, lbl_phone.Text, 1);
-                }
-                else
-                {
-                    MessageBox.Show(obj["msg"].ToString());
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
+                num_count.Value = 1;
+                await getStampUser(uid, lbl_phone.Text, 1);
             }
             btn_add.Enabled = true;
         }

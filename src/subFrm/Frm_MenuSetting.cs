@@ -24,24 +24,11 @@ namespace apporder.subFrm
         public async void getMenuList()
         {
             flow_menus.Controls.Clear();
-            try
+            JObject obj = await Api.result(Api.get(store, "menu/menuList.php"));
+            if (obj == null) return;
+            foreach (JToken menu in obj["menus"])
             {
-                JObject obj = await Api.get(store, "menu/menuList.php");
-                if (obj["result"].ToString() == "0000")
-                {
-                    foreach (JToken menu in obj["menus"])
-                    {
-                        flow_menus.Controls.Add(createMenuRow(menu));
-                    }
-                }
-                else
-                {
-                    MessageBox.Show(obj["msg"].ToString());
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("Error: " + ex.Message);
+                flow_menus.Controls.Add(createMenuRow(menu));
             }
         }
 

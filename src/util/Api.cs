@@ -1,9 +1,11 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using System;
 using System.Configuration;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 
 namespace apporder.util
 {
@@ -13,6 +15,25 @@ namespace apporder.util
     /// </summary>
     public static class Api
     {
+        /// <summary>
+        /// The reply when its result is "0000"; otherwise the server's msg, or the failure, is shown
+        /// and the answer is null.
+        /// </summary>
+        public static async Task<JObject> result(Task<JObject> request)
+        {
+            try
+            {
+                JObject obj = await request;
+                if (obj["result"].ToString() == "0000") return obj;
+                MessageBox.Show(obj["msg"].ToString());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error: " + ex.Message);
+            }
+            return null;
+        }
+
         public static async Task<JObject> get(JToken store, string path)
         {
             using (var client = new HttpClient())

@@ -1,6 +1,8 @@
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -46,6 +48,20 @@ namespace apporder.util
             lbl_page.Text = page + " 페이지";
             btn_prev.Enabled = page > 1;
             btn_next.Enabled = rows.Count == PageSize;
+        }
+
+        /// <summary>
+        /// Asks the server for page `page` at path and shows each of the reply's `key` rows, the row
+        /// kept as the item's Tag. Returns the reply, or null after a refusal or a failure (shown).
+        /// </summary>
+        public async Task<JObject> load(JToken store, string path, int page, string key, Func<JToken, string[]> columns, string emptyText)
+        {
+            JObject obj = await Api.result(Api.get(store, path));
+            if (obj != null)
+            {
+                setRows(page, obj[key].Select(row => new ListViewItem(columns(row)) { Tag = row }).ToList(), emptyText);
+            }
+            return obj;
         }
 
         public void setEmpty(string emptyText)
