@@ -123,9 +123,9 @@ const pos = {
     const days = new Date(y, m, 0).getDate();
     const arr = [];
     let total = 0, totalCancel = 0;
+    const mine = data.orders.filter((o) => o.st_no === store.st_no);
     for (let d = 1; d <= days; d++) {
       const day = `${y}-${pad(m)}-${pad(d)}`;
-      const mine = data.orders.filter((o) => o.st_no === store.st_no);
       const p = mine.filter((o) => o.approvedAt.startsWith(day) && o.state !== '주문취소').reduce((s, o) => s + paid(o), 0);
       const c = mine.filter((o) => o.cancelledAt.startsWith(day)).reduce((s, o) => s + o.cancel, 0);
       total += p; totalCancel += c;
