@@ -72,7 +72,8 @@ namespace apporder
         /// and advanced by player_Tick.
         /// </summary>
         private int repeatTime = 0;
-        private SocketIOClient.SocketIO client = new SocketIOClient.SocketIO(System.Configuration.ConfigurationManager.AppSettings["socketUrl"]);
+        // The program reconnects by itself (OnDisconnected, connect), so the client's own reconnect is off.
+        private SocketIOClient.SocketIO client = new SocketIOClient.SocketIO(System.Configuration.ConfigurationManager.AppSettings["socketUrl"], new SocketIOClient.SocketIOOptions { Reconnection = false });
         /// <summary>
         /// Holds receipt ids pushed by the socket "alert" event. timer_alert_Tick takes one per
         /// tick on the UI thread.

@@ -27,6 +27,20 @@ namespace apporder.Tests
         }
 
         [Fact]
+        public void AServerDropShowsTheMessageAndReconnects()
+        {
+            Main main = Login();
+            Server.Stop();
+            Ui.WaitFor(() => Ui.HasMessageBox(), "the drop message");
+            Assert.Equal("서버와의 연결이 중단되어 재접속합니다.", Ui.Answer());
+            // While the server is down, each attempt fails with a message and is tried again once that is answered.
+            Ui.WaitFor(() => Ui.HasMessageBox(), "the connect failure message");
+            Server.Start();
+            Assert.Equal("서버에 연결할 수 없습니다.", Ui.Answer());
+            Connected(main);
+        }
+
+        [Fact]
         public void LogoutForgetsThePasswordAndShowsLoginWithoutReconnecting()
         {
             Main main = Login();
