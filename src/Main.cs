@@ -892,12 +892,21 @@ namespace apporder
 
         private void btn_remote_Click(object sender, EventArgs e)
         {
-            Process.Start("https://helpu.kr/orderhubdesk");
+            openUrl("https://helpu.kr/orderhubdesk");
         }
 
         private void btn_adminPage_Click(object sender, EventArgs e)
         {
-            Process.Start("https://admin.orderhub.example");
+            openUrl("https://admin.orderhub.example");
+        }
+
+        /// <summary>
+        /// 주소 열기: Mono's shell execute hands no address to the desktop's opener, so there xdg-open gets it.
+        /// </summary>
+        private static void openUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", url);
+            else Process.Start(url);
         }
     }
 }

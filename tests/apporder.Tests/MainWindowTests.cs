@@ -27,6 +27,30 @@ namespace apporder.Tests
         }
 
         [Fact]
+        public void RemoteSupportAndAdminPageHandTheirAddressesToTheDesktopsOpener()
+        {
+            Main main = Login();
+            string opened = Path.Combine(Path.GetTempPath(), "apporder-tests-opened.txt");
+            string browser = Path.Combine(Path.GetTempPath(), "apporder-tests-browser.sh");
+            File.Delete(opened);
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> " + opened + "\n");
+            Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            try
+            {
+                Ui.Click(Ui.Field<Button>(main, "btn_remote"));
+                Ui.WaitFor(() => File.Exists(opened) && File.ReadAllLines(opened).Length == 1, "the remote support address opened");
+                Ui.Click(Ui.Field<Button>(main, "btn_adminPage"));
+                Ui.WaitFor(() => File.ReadAllLines(opened).Length == 2, "the admin page address opened");
+                Assert.Equal(new[] { "https://helpu.kr/orderhubdesk", "https://admin.orderhub.example" }, File.ReadAllLines(opened));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", null);
+            }
+        }
+
+        [Fact]
         public void AServerDropShowsTheMessageAndReconnects()
         {
             Main main = Login();
