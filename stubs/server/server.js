@@ -39,10 +39,16 @@ const pageOf = (rows, page) => rows.slice((Math.max(1, Number(page) || 1) - 1) *
 const fail = (result, msg) => ({ result, msg });
 const STATES = ['결제완료', '준비중', '픽업가능', '픽업완료', '주문취소'];
 
+// Says so on its first line once all three ports are listening, which is what a starter waits for.
+let ports = 0;
+function listening() {
+  if (++ports === 3) console.log(`order server on 127.0.0.1:${API_PORT}, socket.io on ${SOCKET_PORT}, printer on ${PRINTER_PORT}`);
+}
+
 // The socket.io server: the program joins its store's room; orders and cancels are emitted there.
 const socketServer = http.createServer();
 const io = new Server(socketServer, { cors: { origin: '*' } });
-socketServer.listen(SOCKET_PORT, '127.0.0.1');
+socketServer.listen(SOCKET_PORT, '127.0.0.1', listening);
 io.on('connection', (socket) => {
   socket.on('joinRoom', (room) => socket.join(String(room)));
 });
@@ -234,11 +240,10 @@ http.createServer((req, res) => {
     res.writeHead(200, { 'Content-Type': 'application/json; charset=utf-8' });
     res.end(JSON.stringify(reply));
   });
-}).listen(API_PORT, '127.0.0.1');
+}).listen(API_PORT, '127.0.0.1', listening);
 
 // Stand-in for a network receipt printer: every connection's bytes are appended to PRINT_FILE.
 net.createServer((socket) => {
   socket.on('data', (chunk) => fs.appendFileSync(PRINT_FILE, chunk));
-}).listen(PRINTER_PORT, '127.0.0.1');
+}).listen(PRINTER_PORT, '127.0.0.1', listening);
 
-console.log(`order server on 127.0.0.1:${API_PORT}, socket.io on ${SOCKET_PORT}, printer on ${PRINTER_PORT}`);

@@ -38,8 +38,12 @@ namespace apporder.Tests
             Ui.WaitFor(() => StoreOpen() == "1" && main.lbl_storeState.Text == "영업중", "the store opened");
 
             Ui.Do(() => main.store["st_token"] = "expired");
-            Ui.Do(() => toggle.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(toggle, new object[] { EventArgs.Empty }));
-            Assert.False(Ui.Get(() => toggle.Checked));
+            // Read in the same step as the click, before the refusal can put the switch back.
+            Assert.False(Ui.Get(() =>
+            {
+                toggle.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(toggle, new object[] { EventArgs.Empty });
+                return toggle.Checked;
+            }));
             Ui.WaitFor(() => toggle.Checked && main.lbl_storeState.Text == "영업중", "the switch put back");
             Assert.Equal("1", StoreOpen());
 
