@@ -46,11 +46,19 @@ function listening() {
 }
 
 // The socket.io server: the program joins its store's room; orders and cancels are emitted there.
+// The store opens when the program's socket joins its room, and closes when that socket drops.
 const socketServer = http.createServer();
 const io = new Server(socketServer, { cors: { origin: '*' } });
 socketServer.listen(SOCKET_PORT, '127.0.0.1', listening);
 io.on('connection', (socket) => {
-  socket.on('joinRoom', (room) => socket.join(String(room)));
+  socket.on('joinRoom', (room) => {
+    socket.join(String(room));
+    socket.data.store = data.stores.find((s) => String(s.st_no) === String(room));
+    if (socket.data.store) socket.data.store.st_isopen = 1;
+  });
+  socket.on('disconnect', () => {
+    if (socket.data.store) socket.data.store.st_isopen = 0;
+  });
 });
 
 function placeOrder(body) {

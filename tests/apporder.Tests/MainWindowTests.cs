@@ -82,7 +82,7 @@ namespace apporder.Tests
         public void ClosingTheWindowClosesTheStoreAndEndsTheProgram()
         {
             Main main = Login();
-            Server.Call("pos/setting/isopen.php", new { isOpen = "true" }, Ui.Get(() => main.store["st_token"].ToString()));
+            Assert.Equal("1", Server.Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_isopen"].ToString());
             int exits = Ui.ExitCalls;
             Ui.Post(Ui.Field<Button>(main, "btn_Close").PerformClick);
             Ui.WaitFor(() => Ui.ExitCalls == exits + 1, "the program to end");
