@@ -60,7 +60,7 @@ namespace apporder.coupon
             if (await Api.result(Api.post(store, "coupon/useCoupon.php", new { code = code })) != null)
             {
                 await getCouponDetail(code);
-                frm_Coupon.couponList.getCouponList(1);
+                await frm_Coupon.couponList.coupons.loadPage(1);
                 frm_Coupon.clearCouponNum();
                 return;
             }
@@ -96,8 +96,7 @@ namespace apporder.coupon
                 button.Font = new Font("맑은 고딕", 11F);
                 button.ForeColor = Color.White;
             }
-            btn_close.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            btn_close.Location = new Point(390, 8);
+            btn_close.Dock = DockStyle.Right;
             btn_close.Name = "btn_close";
             btn_close.Size = new Size(80, 34);
             btn_close.Text = "닫기";
@@ -146,6 +145,7 @@ namespace apporder.coupon
             // CouponDetail
             // 
             BackColor = Color.White;
+            ForeColor = Color.FromArgb(50, 50, 50);
             Controls.Add(table_coupon);
             Controls.Add(btn_use);
             Controls.Add(lbl_title);

@@ -28,6 +28,7 @@ namespace apporder.coupon
 
         public async void getCouponList(int page)
         {
+            frm_Coupon.hideCouponDetail();
             await getCouponLog(page);
         }
 
@@ -66,6 +67,7 @@ namespace apporder.coupon
             // CouponList
             // 
             BackColor = Color.White;
+            ForeColor = Color.FromArgb(50, 50, 50);
             Controls.Add(coupons);
             Controls.Add(lbl_title);
             Name = "CouponList";

@@ -68,6 +68,7 @@ namespace apporder.stamp
             // StampList
             // 
             BackColor = Color.White;
+            ForeColor = Color.FromArgb(50, 50, 50);
             Controls.Add(users);
             Controls.Add(lbl_title);
             Name = "StampList";

@@ -51,13 +51,12 @@ namespace apporder.stamp
             // 
             // btn_close
             // 
-            btn_close.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btn_close.BackColor = Color.FromArgb(58, 76, 168);
+            btn_close.Dock = DockStyle.Right;
             btn_close.FlatAppearance.BorderSize = 0;
             btn_close.FlatStyle = FlatStyle.Flat;
             btn_close.Font = new Font("맑은 고딕", 11F);
             btn_close.ForeColor = Color.White;
-            btn_close.Location = new Point(390, 8);
             btn_close.Name = "btn_close";
             btn_close.Size = new Size(80, 34);
             btn_close.Text = "닫기";
@@ -82,6 +81,7 @@ namespace apporder.stamp
             // StampLog
             // 
             BackColor = Color.White;
+            ForeColor = Color.FromArgb(50, 50, 50);
             Controls.Add(logs);
             Controls.Add(lbl_title);
             Name = "StampLog";

@@ -148,6 +148,7 @@ namespace apporder.stamp
             // StampUser
             // 
             BackColor = Color.White;
+            ForeColor = Color.FromArgb(50, 50, 50);
             Controls.Add(logs);
             Controls.Add(panel_add);
             Controls.Add(panel_top);

@@ -107,6 +107,7 @@ namespace apporder.subFrm
             // Frm_MenuSetting
             // 
             BackColor = Color.White;
+            ForeColor = Color.FromArgb(50, 50, 50);
             Controls.Add(flow_menus);
             Controls.Add(lbl_title);
             Name = "Frm_MenuSetting";

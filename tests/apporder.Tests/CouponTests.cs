@@ -38,6 +38,11 @@ namespace apporder.Tests
             Ui.WaitFor(() => coupon.couponList.coupons.list.Items.Count == 2, "the log with it");
             Assert.Equal("100001", Ui.Get(() => coupon.couponList.coupons.list.Items[0].SubItems[3].Text));
             Assert.Equal("", Ui.Text(Ui.Field<TextBox>(coupon, "txt_couponNum")));
+
+            Assert.NotNull(Ui.Get(() => coupon.couponDetail.Parent));
+            Ui.Post(Ui.Field<Button>(coupon, "btn_couponLog").PerformClick);
+            Ui.WaitFor(() => coupon.couponDetail.Parent == null, "the log in front");
+            Assert.Equal("100001", Ui.Get(() => coupon.couponList.coupons.list.Items[0].SubItems[3].Text));
         }
 
         [Fact]
