@@ -82,11 +82,11 @@ namespace apporder.Tests
         public void ClosingTheWindowClosesTheStoreAndEndsTheProgram()
         {
             Main main = Login();
-            Assert.Equal("1", Server.Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_isopen"].ToString());
+            Assert.Equal("1", Server.StoreOpen());
             int exits = Ui.ExitCalls;
             Ui.Post(Ui.Field<Button>(main, "btn_Close").PerformClick);
             Ui.WaitFor(() => Ui.ExitCalls == exits + 1, "the program to end");
-            Assert.Equal("0", Server.Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_isopen"].ToString());
+            Assert.Equal("0", Server.StoreOpen());
             System.Threading.Thread.Sleep(1000);
             Assert.False(Ui.HasMessageBox());
         }

@@ -20,8 +20,6 @@ namespace apporder.Tests
             return setting;
         }
 
-        private static string StoreOpen() => Server.Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_isopen"].ToString();
-
         private static string Slot(int index) => $"{index / 2:00}시 {index % 2 * 30:00}분";
 
         [Fact]
@@ -33,9 +31,9 @@ namespace apporder.Tests
             Assert.True(Ui.Get(() => toggle.Checked));
 
             Ui.Click(toggle);
-            Ui.WaitFor(() => StoreOpen() == "0" && main.lbl_storeState.Text == "준비중", "the store closed");
+            Ui.WaitFor(() => Server.StoreOpen() == "0" && main.lbl_storeState.Text == "준비중", "the store closed");
             Ui.Click(toggle);
-            Ui.WaitFor(() => StoreOpen() == "1" && main.lbl_storeState.Text == "영업중", "the store opened");
+            Ui.WaitFor(() => Server.StoreOpen() == "1" && main.lbl_storeState.Text == "영업중", "the store opened");
 
             Ui.Do(() => main.store["st_token"] = "expired");
             // Read in the same step as the click, before the refusal can put the switch back.
@@ -45,7 +43,7 @@ namespace apporder.Tests
                 return toggle.Checked;
             }));
             Ui.WaitFor(() => toggle.Checked && main.lbl_storeState.Text == "영업중", "the switch put back");
-            Assert.Equal("1", StoreOpen());
+            Assert.Equal("1", Server.StoreOpen());
 
             Ui.Click(Ui.Field<ToggleButton>(setting, "toggle_autoApply"));
             Ui.WaitFor(() => "true".Equals(Reg.GetValue("autoApply")), "autoApply saved");
@@ -155,16 +153,16 @@ namespace apporder.Tests
             hours(today, now - 2, now + 2);
             Ui.Do(() => setting.setStroeState(false));
             tick();
-            Ui.WaitFor(() => main.lbl_storeState.Text == "영업중" && StoreOpen() == "1", "opened inside the hours");
+            Ui.WaitFor(() => main.lbl_storeState.Text == "영업중" && Server.StoreOpen() == "1", "opened inside the hours");
 
             hours(today, now + 2, now + 4);
             tick();
-            Ui.WaitFor(() => main.lbl_storeState.Text == "준비중" && StoreOpen() == "0", "closed outside the hours");
+            Ui.WaitFor(() => main.lbl_storeState.Text == "준비중" && Server.StoreOpen() == "0", "closed outside the hours");
 
             hours(yesterday, 46, now + 2);
             hours(today, now + 4, now + 4);
             tick();
-            Ui.WaitFor(() => main.lbl_storeState.Text == "영업중" && StoreOpen() == "1", "open until last night's closing");
+            Ui.WaitFor(() => main.lbl_storeState.Text == "영업중" && Server.StoreOpen() == "1", "open until last night's closing");
         }
     }
 }

@@ -191,6 +191,11 @@ namespace apporder.Tests
 
         public static string Token() => Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_token"].ToString();
 
+        /// <summary>
+        /// The store's st_isopen as a fresh login answers it: "1" open, "0" closed.
+        /// </summary>
+        public static string StoreOpen() => Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_isopen"].ToString();
+
         public static string PlaceOrder() => Call("app/order.php", new
         {
             st_no = 1, name = "한지민", phone = "010-3333-4444", request = "", pickuptime = "10분", discountPrice = 500,
