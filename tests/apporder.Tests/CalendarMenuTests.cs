@@ -57,7 +57,7 @@ namespace apporder.Tests
             Ui.WaitFor(() => Server.Call("pos/menu/menuList.php", token: Server.Token())["menus"][0]["soldout"].ToString() == "true", "sold out on the server");
             Ui.Post(Ui.Field<Button>(main, "btn_stamp").PerformClick);
             Ui.Post(Ui.Field<Button>(main, "btn_menuSetting").PerformClick);
-            Ui.WaitFor(() => page.Visible, "the page again");
+            Ui.WaitFor(() => page.Visible && Ui.Field<FlowLayoutPanel>(page, "flow_menus").Controls.Count == 4, "the page again");
             Assert.True(Switch(page, "아메리카노").Checked);
 
             // A menu the server doesn't know is refused.

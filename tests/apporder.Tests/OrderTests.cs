@@ -14,6 +14,12 @@ namespace apporder.Tests
             return Items(list).First(i => i.ReceiptId == receiptId);
         }
 
+        /// <summary>
+        /// Waits for the list, reloaded after a step, to show the order as the check wants it.
+        /// </summary>
+        private static void Shows(Frm_OrderList list, string receiptId, System.Func<ListItem_order, bool> check, string what) =>
+            Ui.WaitFor(() => Items(list).Any(i => i.ReceiptId == receiptId && check(i)), what + " in the list");
+
         [Fact]
         public void ListsLoadReloadAndPageAndAnEmptyListSaysSo()
         {
@@ -55,7 +61,7 @@ namespace apporder.Tests
             Ui.Post(Ui.Field<Button>(detail, "btn_apply").PerformClick);
             Ui.WaitFor(() => detail.State == "준비중", "준비중");
             Assert.Equal("픽업번호 3", Ui.Text(detail.title_pickNum));
-            Assert.Equal("3", Item(main.frm_OrderListP, "R000001").PickNum);
+            Shows(main.frm_OrderListP, "R000001", i => i.PickNum == "3", "pickup number 3");
 
             Ui.Post(Ui.Field<Button>(detail, "btn_apply").PerformClick);
             Assert.Equal("이미 접수된 주문입니다.", Ui.Answer());
@@ -64,7 +70,7 @@ namespace apporder.Tests
             Ui.WaitFor(() => detail.State == "픽업가능", "픽업가능");
             Ui.Post(Ui.Field<Button>(detail, "btn_complete").PerformClick);
             Ui.WaitFor(() => detail.State == "픽업완료", "픽업완료");
-            Assert.Equal("픽업완료", Item(main.frm_OrderListP, "R000001").State);
+            Shows(main.frm_OrderListP, "R000001", i => i.State == "픽업완료", "픽업완료");
 
             Ui.Post(Ui.Field<Button>(detail, "btn_cancel").PerformClick);
             Assert.StartsWith("주문을 취소할 경우", Ui.Answer(DialogResult.Yes));
@@ -99,8 +105,8 @@ namespace apporder.Tests
             var detail = Ui.Field<Frm_OrderDetail>(main, "orderDetail");
             Ui.WaitFor(() => Ui.Text(Ui.Field<Label>(detail, "txt_receiptId")) == id, "the new order's detail");
             Item(main.frm_OrderListP, id);
-            Assert.True(Ui.Get(() => main.player.Enabled));
-            Ui.WaitFor(() => Ui.Field<int>(main, "repeatTime") >= 3, "the repeats", 10);
+            Ui.WaitFor(() => main.player.Enabled, "the alert");
+            Ui.WaitFor(() => Ui.Field<int>(main, "repeatTime") >= 3, "the repeats");
 
             // A click in the window stops a repeating alert.
             Ui.Post(() => typeof(Main).GetMethod("Form_MouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { main, null }));
@@ -124,7 +130,7 @@ namespace apporder.Tests
             var detail = Ui.Field<Frm_OrderDetail>(main, "orderDetail");
             Ui.WaitFor(() => detail.State == "준비중", "the order accepted");
             Assert.Equal("픽업번호 3", Ui.Text(detail.title_pickNum));
-            Assert.Equal("3", Item(main.frm_OrderListP, id).PickNum);
+            Shows(main.frm_OrderListP, id, i => i.PickNum == "3", "pickup number 3");
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -25,15 +26,8 @@ namespace apporder.Tests
             Reg.SetValue("ethernetPort", Server.PrinterPort.ToString());
             Accept(Login(), "R000001");
 
-            Ui.WaitFor(() => File.Exists(Server.PrintFile) && File.ReadAllBytes(Server.PrintFile).Length > 100, "the slip");
-            System.Threading.Thread.Sleep(300);
-            string slip = Encoding.GetEncoding(949).GetString(File.ReadAllBytes(Server.PrintFile));
-            Assert.Contains("픽업번호 3", slip);
-            Assert.Contains("아메리카노 x2", slip);
-            Assert.Contains("  - 샷 추가", slip);
-            Assert.Contains("9,000원", slip);
-            Assert.Contains("-1,000원", slip);
-            Assert.Contains("13,000원", slip);
+            string[] lines = { "픽업번호 3", "아메리카노 x2", "  - 샷 추가", "9,000원", "-1,000원", "13,000원" };
+            Ui.WaitFor(() => File.Exists(Server.PrintFile) && lines.All(Encoding.GetEncoding(949).GetString(File.ReadAllBytes(Server.PrintFile)).Contains), "the slip with " + string.Join(", ", lines));
         }
 
         [Fact]

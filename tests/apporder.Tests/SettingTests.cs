@@ -36,13 +36,12 @@ namespace apporder.Tests
             Ui.WaitFor(() => Server.StoreOpen() == "1" && main.lbl_storeState.Text == "영업중", "the store opened");
 
             Ui.Do(() => main.store["st_token"] = "expired");
-            // Read in the same step as the click, before the refusal can put the switch back.
-            Assert.False(Ui.Get(() =>
-            {
-                toggle.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(toggle, new object[] { EventArgs.Empty });
-                return toggle.Checked;
-            }));
-            Ui.WaitFor(() => toggle.Checked && main.lbl_storeState.Text == "영업중", "the switch put back");
+            // The refusal may come back before the click ends, so the switch's every value is recorded.
+            var shown = new System.Collections.Generic.List<bool>();
+            Ui.Do(() => toggle.CheckedChanged += (s, e) => shown.Add(toggle.Checked));
+            Ui.Click(toggle);
+            Ui.WaitFor(() => shown.Count == 2 && main.lbl_storeState.Text == "영업중", "the switch put back");
+            Assert.Equal(new[] { false, true }, Ui.Get(() => shown.ToArray()));
             Assert.Equal("1", Server.StoreOpen());
 
             Ui.Click(Ui.Field<ToggleButton>(setting, "toggle_autoApply"));

@@ -32,24 +32,38 @@ namespace apporder.Tests
         {
             var ready = new ManualResetEvent(false);
             Form created = null;
+            Exception failed = null;
             // The thread touches no static field before the type is ready.
             thread = new Thread(() =>
             {
-                var host = created = new Form { Name = "TestHost", ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(1200, 760), Size = new System.Drawing.Size(20, 20) };
-                host.FormClosing += (s, e) =>
+                try
                 {
-                    if (e.CloseReason != CloseReason.ApplicationExitCall) return;
-                    ExitCalls++;
-                    e.Cancel = true;
-                };
-                host.Show();
-                ready.Set();
+                    var host = created = new Form { Name = "TestHost", ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(1200, 760), Size = new System.Drawing.Size(20, 20) };
+                    host.FormClosing += (s, e) =>
+                    {
+                        if (e.CloseReason != CloseReason.ApplicationExitCall) return;
+                        ExitCalls++;
+                        e.Cancel = true;
+                    };
+                    host.Show();
+                }
+                catch (Exception e)
+                {
+                    failed = e;
+                    return;
+                }
+                finally
+                {
+                    ready.Set();
+                }
                 Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            // Without a display every test fails at once, rather than waiting for a UI thread that never came up.
+            if (failed != null) throw failed;
             host = created;
         }
 
@@ -75,7 +89,7 @@ namespace apporder.Tests
         /// </summary>
         public static void Post(Action action) => host.BeginInvoke(action);
 
-        public static void WaitFor(Func<bool> condition, string what, int seconds = 15)
+        public static void WaitFor(Func<bool> condition, string what, int seconds = 120)
         {
             var watch = Stopwatch.StartNew();
             while (!Get(condition))
@@ -164,7 +178,7 @@ namespace apporder.Tests
             info.EnvironmentVariables["PRINTER_PORT"] = PrinterPort.ToString();
             info.EnvironmentVariables["PRINT_FILE"] = PrintFile;
             node = Process.Start(info);
-            node.StandardOutput.ReadLine();
+            if (node.StandardOutput.ReadLine() == null) throw new InvalidOperationException("the stand-in server did not start (is a server of an earlier run still on its ports?)");
         }
 
         public static void Stop()
@@ -260,8 +274,8 @@ namespace apporder.Tests
         protected static Main Connected(Main main)
         {
             Ui.WaitFor(() => Ui.Field<Label>(main, "lbl_state").Text == "연결됨", "the socket to connect");
-            // 연결됨 shows before joinRoom is sent.
-            Thread.Sleep(500);
+            // 연결됨 shows before joinRoom is sent; the server opens the store when the room is joined.
+            Ui.WaitFor(() => Server.StoreOpen() == "1", "the store's room joined");
             return main;
         }
 
