@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,7 +26,7 @@ namespace apporder.Tests
             Accept(Login(), "R000001");
 
             string[] lines = { "픽업번호 3", "아메리카노 x2", "  - 샷 추가", "9,000원", "-1,000원", "13,000원" };
-            Ui.WaitFor(() => File.Exists(Server.PrintFile) && lines.All(Encoding.GetEncoding(949).GetString(File.ReadAllBytes(Server.PrintFile)).Contains), "the slip with " + string.Join(", ", lines));
+            Ui.WaitFor(() => lines.All(Server.Printed(Server.PrintFile).Contains), "the slip with " + string.Join(", ", lines));
         }
 
         [Fact]
@@ -41,7 +40,7 @@ namespace apporder.Tests
 
             Ui.Post(Ui.Field<Button>(detail, "btn_receipt").PerformClick);
             Ui.WaitFor(() => File.Exists("counter.prn"), "the spooled slip");
-            Assert.Contains("픽업번호 3", Encoding.GetEncoding(949).GetString(File.ReadAllBytes("counter.prn")));
+            Assert.Contains("픽업번호 3", Server.Printed("counter.prn"));
             File.Delete("counter.prn");
         }
 

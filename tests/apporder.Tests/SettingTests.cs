@@ -2,7 +2,6 @@ using apporder.util;
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,7 +81,7 @@ namespace apporder.Tests
             Assert.Equal("이더넷 연결", Reg.GetValue("printerType"));
 
             Ui.Post(Ui.Field<Button>(setting, "btn_printerTest").PerformClick);
-            Ui.WaitFor(() => File.Exists(Server.PrintFile) && Encoding.GetEncoding(949).GetString(File.ReadAllBytes(Server.PrintFile)).Contains("가나다라마바사"), "the test page");
+            Ui.WaitFor(() => Server.Printed(Server.PrintFile).Contains("가나다라마바사"), "the test page");
 
             File.Delete("kitchen.prn");
             Ui.Do(() =>
@@ -92,7 +91,7 @@ namespace apporder.Tests
             });
             Ui.Post(Ui.Field<Button>(setting, "btn_printerTest").PerformClick);
             Ui.WaitFor(() => File.Exists("kitchen.prn"), "the spooled test page");
-            Assert.Contains("테스트출력", Encoding.GetEncoding(949).GetString(File.ReadAllBytes("kitchen.prn")));
+            Assert.Contains("테스트출력", Server.Printed("kitchen.prn"));
             File.Delete("kitchen.prn");
         }
 

@@ -203,6 +203,11 @@ namespace apporder.Tests
             }
         }
 
+        /// <summary>
+        /// What a printer wrote to its file, read as code page 949; "" while there is no file.
+        /// </summary>
+        public static string Printed(string file) => File.Exists(file) ? Encoding.GetEncoding(949).GetString(File.ReadAllBytes(file)) : "";
+
         public static string Token() => Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_token"].ToString();
 
         /// <summary>
