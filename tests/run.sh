@@ -17,8 +17,9 @@ cleanup() {
 trap cleanup EXIT
 trap 'exit 1' INT TERM
 if [ -z "${DISPLAY:-}" ]; then
-  # Xvfb takes a free display itself and names it on fd 3 once it takes connections.
-  Xvfb -displayfd 3 -screen 0 1280x800x24 3>"$log.display" 2>/dev/null &
+  # Xvfb takes a free display itself and names it on fd 3 once it takes connections. It must not reset
+  # when its last client leaves: Mono opens the display, closes it and opens it again as it starts.
+  Xvfb -displayfd 3 -noreset -screen 0 1280x800x24 3>"$log.display" 2>/dev/null &
   xvfb=$!
   until { read -r display < "$log.display"; } 2>/dev/null; do
     kill -0 "$xvfb" 2>/dev/null || { echo "0 passed, 1 failed (Xvfb did not start)"; exit 1; }

@@ -50,7 +50,12 @@ namespace apporder.Tests
             Ui.WaitFor(() => Ui.Form<Main>() == null, "Main to close");
             Assert.NotNull(Reg.GetValue("password"));
 
-            Ui.Post(() => new Login().Show());
+            // Shown as at a program's start, where Load and the showing end before the server answers; in a
+            // process that has logged in already the answer could come within Show, and Mono would then
+            // keep the closed Login among the open forms.
+            Server.Signal("STOP");
+            Ui.Do(() => new Login().Show());
+            Server.Signal("CONT");
             Ui.WaitFor(() => Ui.Form<Main>() != null, "Main by auto-login");
             Connected(Ui.Form<Main>());
         }

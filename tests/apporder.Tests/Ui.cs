@@ -189,6 +189,11 @@ namespace apporder.Tests
         }
 
         /// <summary>
+        /// STOP holds the server's answers back, CONT lets them go; calls made meanwhile wait for it.
+        /// </summary>
+        public static void Signal(string signal) => Process.Start("kill", $"-{signal} {node.Id}").WaitForExit();
+
+        /// <summary>
         /// A call of the customer's app or of the POS API (with a token of its own).
         /// </summary>
         public static JObject Call(string path, object body = null, string token = null)
@@ -258,6 +263,16 @@ namespace apporder.Tests
             Server.Stop();
             foreach (string name in Reg.GetValueNames()) Reg.DeleteValue(name);
             foreach (var value in saved) Reg.SetValue(value.Key, value.Value);
+            // A form the cleanup could not close fails this test, and is taken out of the open forms so
+            // that the tests after it start without it.
+            List<Form> left = Ui.Forms();
+            if (left.Count == 0) return;
+            Ui.Do(() => left.ForEach(form =>
+            {
+                form.Dispose();
+                typeof(FormCollection).GetMethod("Remove", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Application.OpenForms, new object[] { form });
+            }));
+            throw new InvalidOperationException("the test left " + string.Join(", ", left.Select(form => form.Name)) + " open");
         }
 
         /// <summary>
