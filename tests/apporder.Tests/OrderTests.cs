@@ -10,7 +10,7 @@ namespace apporder.Tests
 
         private static ListItem_order Item(Frm_OrderList list, string receiptId)
         {
-            Ui.WaitFor(() => Items(list).Any(i => i.ReceiptId == receiptId), "the order " + receiptId + " in the list");
+            Shows(list, receiptId, i => true, "the order " + receiptId);
             return Items(list).First(i => i.ReceiptId == receiptId);
         }
 

@@ -213,12 +213,17 @@ namespace apporder.Tests
         /// </summary>
         public static string Printed(string file) => File.Exists(file) ? Encoding.GetEncoding(949).GetString(File.ReadAllBytes(file)) : "";
 
-        public static string Token() => Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_token"].ToString();
+        /// <summary>
+        /// The store as a fresh login answers it.
+        /// </summary>
+        private static JToken Store() => Call("pos/login.php", new { username = "test", password = "1234" })["store"];
+
+        public static string Token() => Store()["st_token"].ToString();
 
         /// <summary>
-        /// The store's st_isopen as a fresh login answers it: "1" open, "0" closed.
+        /// The store's st_isopen: "1" open, "0" closed.
         /// </summary>
-        public static string StoreOpen() => Call("pos/login.php", new { username = "test", password = "1234" })["store"]["st_isopen"].ToString();
+        public static string StoreOpen() => Store()["st_isopen"].ToString();
 
         public static string PlaceOrder() => Call("app/order.php", new
         {
