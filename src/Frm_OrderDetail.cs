@@ -195,6 +195,7 @@ namespace apporder
             }
             catch (Exception ex)
             {
+                table_orderDetail.ResumeLayout();
                 MessageBox.Show("Error: " + ex.Message);
             }
             return null;
@@ -293,16 +294,17 @@ namespace apporder
                                 order["od_picknum"] = tempJson["od_picknum"];
                                 printer.print(order);
                             }
-                            title_pickNum.Text = "픽업번호 " + order["od_picknum"].ToString();
+                            title_pickNum.Text = order["od_picknum"].ToString() == "0" ? "신규주문" : "픽업번호 " + order["od_picknum"].ToString();
                             State = state;
                         }
                         // Updates the matching row in the order list so that both views show the
-                        // same state and pickup number.
-                        foreach(ListItem_order item in ((Main)parentControl).frm_OrderListP.flowPanel_orderList.Controls)
+                        // same state and pickup number. The loaded order may be another one when
+                        // isAuto is set, so the row keeps its pickup number then.
+                        foreach(ListItem_order item in ((Main)parentControl).frm_OrderListP.flowPanel_orderList.Controls.OfType<ListItem_order>())
                         {
                             if (item.ReceiptId == receiptId)
                             {
-                                item.PickNum = order["od_picknum"].ToString();
+                                if (!isAuto) item.PickNum = order["od_picknum"].ToString();
                                 item.State = state;
                             }
                         }
@@ -347,21 +349,17 @@ namespace apporder
             setState(txt_receiptId.Text, "준비중");
         }
 
-        private void btn_pickup_Click(object sender, EventArgs e)
+        private async void btn_pickup_Click(object sender, EventArgs e)
         {
             // The receipt id is captured before the wait so that the delayed call still targets
             // this order if the screen has since loaded another one.
             string receiptId = txt_receiptId.Text;
             setState(txt_receiptId.Text, "픽업가능");
-            Thread thread = new Thread(() =>
-            {
-                // 600,000 ms is ten minutes. After that the order is moved to 픽업완료 with isAuto
-                // set, so no message box appears and only the list row is updated.
-                Thread.Sleep(600000);
-                setState(receiptId, "픽업완료", true);
-            });
-
-            thread.Start();
+            // 600,000 ms is ten minutes, waited on the UI thread without holding it or the process.
+            // After that the order is moved to 픽업완료 with isAuto set, so no message box appears
+            // and only the list row is updated.
+            await Task.Delay(600000);
+            setState(receiptId, "픽업완료", true);
         }
 
         private void btn_complete_Click(object sender, EventArgs e)

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Net;
@@ -91,6 +92,8 @@ namespace apporder
             // the existing items.
             if (page < 2)
             {
+                // The old rows are disposed, not only removed, so their handles are freed.
+                foreach (Control ctrl in flowPanel_orderList.Controls.Cast<Control>().ToList()) ctrl.Dispose();
                 flowPanel_orderList.Controls.Clear();
                 flowPanel_orderList.Controls.Add(item_OrderEmpty);
             }
@@ -138,7 +141,7 @@ namespace apporder
                 item_OrderEmpty.isLoading = false;
                 // The placeholder stays only when nothing was added after it, so it marks an empty
                 // list.
-                if (flowPanel_orderList.Controls.Count > 1) flowPanel_orderList.Controls.Remove(item_OrderEmpty);
+                if (flowPanel_orderList.Controls.Count > 1) item_OrderEmpty.Dispose();
             }
             isLoading = false;
             btn_refresh.Enabled = true;
@@ -147,7 +150,7 @@ namespace apporder
         public void listItem_Click(object sender, EventArgs e, Control control)
         {
             selectedItem = control;
-            foreach (ListItem_order item in flowPanel_orderList.Controls)
+            foreach (ListItem_order item in flowPanel_orderList.Controls.OfType<ListItem_order>())
             {
                 item.ListItem_order_MouseLeave(sender, e);
             }

@@ -12,6 +12,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
 using static apporder.Rootobject;
@@ -276,7 +277,7 @@ namespace apporder
         /// 서명패드 입력 요청
         /// </summary>
         /// <returns></returns>
-        private string callSignPad()
+        private async Task<string> callSignPad()
         {
             // Registry or I/O exceptions raised outside the inner try blocks propagate to
             // btn_callSignPad_Click. Its catch shows them as a message box.
@@ -359,11 +360,12 @@ namespace apporder
                         vPrc.StartInfo.Arguments = "PIN";
                         vPrc.Start();
                         
-                        // Polls once per second for up to 50 seconds. After the timeout message
-                        // the loop ends and the method returns null.
+                        // Polls once per second for up to 50 seconds, without holding the window.
+                        // At the timeout SIGNPAD.exe is ended, the message shown, and the method
+                        // returns null.
                         for (int i = 0; i < vTimeOvr; i++)
                         {
-                            Thread.Sleep(1000);
+                            await Task.Delay(1000);
                             if (vPrc.HasExited)
                             {
                                 // The result file is read only after SIGNPAD.exe has exited. An
@@ -379,6 +381,7 @@ namespace apporder
                             }
                             else if (i == vTimeOvr - 1)
                             {
+                                vPrc.Kill();
                                 MessageBox.Show("서명패드 타임아웃");
                             }
                         }
@@ -434,7 +437,7 @@ namespace apporder
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btn_callSignPad_Click(object sender, EventArgs e)
+        private async void btn_callSignPad_Click(object sender, EventArgs e)
         {
             try
             {
@@ -443,7 +446,7 @@ namespace apporder
                     // Re-applying the mode first clears the number. A failed or cancelled device
                     // read therefore leaves the box empty instead of keeping the old number.
                     btn_searchPhone_Click(sender, e);
-                    string phone = callSignPad();
+                    string phone = await callSignPad();
                     if (phone != null)
                     {
                         txt_stampNum.Text = phone;
@@ -532,7 +535,7 @@ namespace apporder
                                     Array.Clear(pReqBuf, 0, pReqBuf.Length);
                                     int REQ_LEN = 37; // 전문 데이터길이(총 37자리 고정)
                                     string Date = DateTime.Now.ToString("yyyyMMddHHmmss"); // 년월일시분초
-                                    pReqBuf = System.Text.Encoding.ASCII.GetBytes("0110000000000" + Date);
+                                    System.Text.Encoding.ASCII.GetBytes("0110000000000" + Date).CopyTo(pReqBuf, 0);
 
                                     byte[] pResBuf = new byte[2048];
                                     Array.Clear(pResBuf, 0, pResBuf.Length);
@@ -556,21 +559,30 @@ namespace apporder
                                     // "0012" copies 12 bytes from offset 50.
                                     if (sMsgLength[0] > 50) //전문 데이터길이가 50이상일때 만 처리 (스캔을 안하면 데이터없이 11자리만 출력됨( Ex, 0116500002719)
                                     {
-                                        byte[] totalLength = new byte[5];
-                                        Array.Clear(totalLength, 0, totalLength.Length);
-                                        Buffer.BlockCopy(pResBuf, 46, totalLength, 0, 4); // BCKRCSDT (바코드리더 스캔정보) 데이터길이
+                                        try
+                                        {
+                                            byte[] totalLength = new byte[5];
+                                            Array.Clear(totalLength, 0, totalLength.Length);
+                                            Buffer.BlockCopy(pResBuf, 46, totalLength, 0, 4); // BCKRCSDT (바코드리더 스캔정보) 데이터길이
 
-                                        msgLength = int.Parse(System.Text.Encoding.Default.GetString(totalLength)); // 문자를 숫자형으로 변환
-                                        byte[] keyinfo = new byte[513];
-                                        // A length above 513 or a non-numeric length field throws
-                                        // here. The outer catch shows it as a message box.
-                                        Buffer.BlockCopy(pResBuf, 50, keyinfo, 0, msgLength); // 실제스캔정보
+                                            msgLength = int.Parse(System.Text.Encoding.Default.GetString(totalLength)); // 문자를 숫자형으로 변환
+                                            byte[] keyinfo = new byte[513];
+                                            // A length above 513 or a non-numeric length field throws
+                                            // here. The port is closed and the outer catch shows it as
+                                            // a message box.
+                                            Buffer.BlockCopy(pResBuf, 50, keyinfo, 0, msgLength); // 실제스캔정보
 
-                                        txt_stampNum.Text = System.Text.Encoding.Default.GetString(keyinfo);
-                                        isStampEnter = true;
-                                        hideStampUser();
-                                        hideStampLog();
-                                        stampList.getStampList(searchMode, txt_stampNum.Text);
+                                            txt_stampNum.Text = System.Text.Encoding.Default.GetString(keyinfo, 0, msgLength);
+                                            isStampEnter = true;
+                                            hideStampUser();
+                                            hideStampLog();
+                                            stampList.getStampList(searchMode, txt_stampNum.Text);
+                                        }
+                                        catch
+                                        {
+                                            Serial_Close(portNum);
+                                            throw;
+                                        }
                                     }
                                     Serial_Close(portNum);
                                 }

@@ -11,6 +11,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
+using System.Linq;
 using SocketIOClient;
 using System.Media;
 using apporder.subFrm;
@@ -75,10 +77,10 @@ namespace apporder
         // The program reconnects by itself (OnDisconnected, connect), so the client's own reconnect is off.
         private SocketIOClient.SocketIO client = new SocketIOClient.SocketIO(System.Configuration.ConfigurationManager.AppSettings["socketUrl"], new SocketIOClient.SocketIOOptions { Reconnection = false });
         /// <summary>
-        /// Holds receipt ids pushed by the socket "alert" event. timer_alert_Tick takes one per
-        /// tick on the UI thread.
+        /// Holds receipt ids pushed by the socket "alert" event on the client's thread.
+        /// timer_alert_Tick takes one per tick on the UI thread.
         /// </summary>
-        private Queue<string> orders = new Queue<string>();
+        private ConcurrentQueue<string> orders = new ConcurrentQueue<string>();
         /// <summary>
         /// This is a flag, not a counter: several cancels arriving between two ticks produce a
         /// single sound.
@@ -186,7 +188,8 @@ namespace apporder
                 isCancel = true;
             });
             
-            client.OnConnected += async (sender, e) =>
+            // The client raises these events on its own thread, so the window is changed on the UI thread.
+            client.OnConnected += (sender, e) => BeginInvoke((MethodInvoker)(async () =>
             {
                 lbl_state.Text = "연결됨";
                 lamp_state.CircleColor = Color.LimeGreen;
@@ -194,22 +197,25 @@ namespace apporder
 
                 // Sent on every connect, so the room is joined again after each reconnect.
                 await client.EmitAsync("joinRoom", store["st_no"].ToString());
-            };
+            }));
 
             client.OnDisconnected += (sender, e) =>
             {
                 // Closing the window or logging out disconnects on purpose: no reconnect then.
                 if (e == "io client disconnect") return;
-                lbl_state.Text = "연결중단";
-                lamp_state.CircleColor = Color.Red;
-                frm_Setting.setStroeState(false);
+                BeginInvoke((MethodInvoker)(() =>
+                {
+                    lbl_state.Text = "연결중단";
+                    lamp_state.CircleColor = Color.Red;
+                    frm_Setting.setStroeState(false);
 
-                // The reconnect waits until this message box is dismissed.
-                MessageBox.Show("서버와의 연결이 중단되어 재접속합니다.");
-                this.connect();
+                    // The reconnect waits until this message box is dismissed.
+                    MessageBox.Show("서버와의 연결이 중단되어 재접속합니다.");
+                    this.connect();
+                }));
             };
 
-            client.OnError += (sender, e) =>
+            client.OnError += (sender, e) => BeginInvoke((MethodInvoker)(() =>
             {
                 lbl_state.Text = "연결오류";
                 lamp_state.CircleColor = Color.Red;
@@ -217,7 +223,7 @@ namespace apporder
 
                 MessageBox.Show("서버 연결 중 오류가 발생하여 재접속합니다.");
                 this.connect();
-            };
+            }));
         }
 
         private void Main_Load(object sender, EventArgs e)
@@ -586,10 +592,12 @@ namespace apporder
             {
                 if (this.orders.Count > 0)
                 {
+                    // No tick takes the next order while this one is awaited; the timer starts again below.
+                    timer_alert.Stop();
                     // Read once per order. A missing value or anything other than the exact string
                     // "true" means manual acceptance.
                     bool autoApply = this.reg.GetValue("autoApply") != null ? this.reg.GetValue("autoApply").ToString() == "true" : false;
-                    string od_receipt_id = this.orders.Dequeue();
+                    this.orders.TryDequeue(out string od_receipt_id);
                     // Bringing the window forward raises Activated, which stops alert sounds.
                     // Doing it before playback keeps that from cancelling the new alert.
                     await this.bringToFront();
@@ -606,7 +614,7 @@ namespace apporder
 
                     // alertPlayer is created only if alert.wav existed at startup. This also
                     // requires the file to still exist now.
-                    if (System.IO.File.Exists("alert.wav") && this.alertPlayer.SoundLocation == "alert.wav")
+                    if (System.IO.File.Exists("alert.wav") && this.alertPlayer?.SoundLocation == "alert.wav")
                     {
                         if (autoApply)
                         {
@@ -643,7 +651,7 @@ namespace apporder
             {
                 MessageBox.Show(exception.Message);
             }
-
+            timer_alert.Start();
         }
         private void player_Tick(object sender, EventArgs e)
         {
@@ -741,9 +749,8 @@ namespace apporder
                         this.orderDetail.title_pickNum.Text = "픽업번호 " + order["od_picknum"].ToString();
                         this.orderDetail.State = "준비중";
 
-                        // The foreach cast requires every control in flowPanel_orderList to be a
-                        // ListItem_order.
-                        foreach (ListItem_order item in frm_OrderListP.flowPanel_orderList.Controls)
+                        // The list's empty placeholder is skipped.
+                        foreach (ListItem_order item in frm_OrderListP.flowPanel_orderList.Controls.OfType<ListItem_order>())
                         {
                             if (item.ReceiptId == receiptId)
                             {

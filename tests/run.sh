@@ -29,8 +29,7 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 MONO_IOMAP=all setsid mono xunit.console.exe apporder.Tests.dll -noappdomain -parallel none > >(tee "$log") 2>&1 &
 runner=$!
-# The program's own 픽업가능 wait (ten minutes, on a foreground thread) would hold the runner open after
-# the summary, so the run ends at the summary; a runner that never gets there is stopped after 30 minutes.
+# The run ends at the summary; a runner that never gets there is stopped after 30 minutes.
 until grep -q 'Total: [0-9]*, Errors' "$log" || ! kill -0 "$runner" 2>/dev/null || [ "$SECONDS" -gt 1800 ]; do sleep 1; done
 sleep 1
 summary=$(grep -Eo 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+' "$log" | tail -1)

@@ -26,6 +26,7 @@ namespace apporder.Tests
             Main main = Login();
             Ui.WaitFor(() => Items(main.frm_OrderListP).Length == 3, "the three orders in process");
             Assert.Equal(new[] { "결제완료", "준비중", "픽업가능" }, Items(main.frm_OrderListP).Select(i => i.State));
+            ListItem_order[] loaded = Items(main.frm_OrderListP);
 
             Ui.Post(Ui.Field<Button>(main, "btn_orderComplete").PerformClick);
             var complete = Ui.Field<Frm_OrderList>(main, "frm_OrderListC");
@@ -41,6 +42,8 @@ namespace apporder.Tests
             Ui.Post(Ui.Field<Button>(main, "btn_orderProcess").PerformClick);
             Ui.WaitFor(() => Ui.Get(() => main.frm_OrderListP.flowPanel_orderList.Controls.OfType<ListItem_orderEmpty>().Any(e => !e.isLoading)), "the empty list");
             Assert.Equal("주문내역이 없습니다.", Ui.Text(Ui.Get(() => main.frm_OrderListP.flowPanel_orderList.Controls[0].Controls.Find("lbl_msg", true)[0])));
+            // A reload frees the rows it replaces.
+            Assert.All(loaded, item => Assert.True(item.IsDisposed));
         }
 
         [Fact]
@@ -48,13 +51,16 @@ namespace apporder.Tests
         {
             Main main = Login();
             var detail = Ui.Field<Frm_OrderDetail>(main, "orderDetail");
+            // An order whose item lacks its option list can't be shown; the next one still is laid out.
+            Server.Call("app/order.php", new { st_no = 1, name = "한지민", phone = "010-3333-4444", items = new[] { new { menuName = "카페모카", amount = 1, price = 5500 } } });
+            Assert.StartsWith("Error: ", Ui.Answer());
             Ui.Click(Item(main.frm_OrderListP, "R000001"));
-            Ui.WaitFor(() => detail.State == "결제완료", "the detail");
+            Ui.WaitFor(() => Ui.Text(Ui.Field<Label>(detail, "txt_receiptId")) == "R000001", "the detail");
+            Assert.Equal("결제완료", detail.State);
             Assert.Equal("신규주문", Ui.Text(detail.title_pickNum));
-            var cells = Ui.Get(() => Ui.Field<TableLayoutPanel>(detail, "table_orderDetail").Controls.Cast<Control>().Select(c => c.Text).ToList());
-            Assert.Contains("아메리카노", cells);
-            Assert.Contains("9,000원", cells);
-            Assert.Contains("┖ 샷 추가", cells);
+            var cells = Ui.Get(() => Ui.Field<TableLayoutPanel>(detail, "table_orderDetail").Controls.Cast<Control>().ToLookup(c => c.Text, c => c.Bounds));
+            Assert.True(cells.Contains("아메리카노") && cells.Contains("┖ 샷 추가"));
+            Assert.True(cells["9,000원"].Single().Left > cells["아메리카노"].Single().Right, "the price's column right of the menu's");
             Assert.Equal("김민수", Ui.Text(Ui.Field<Label>(detail, "txt_name")));
             Assert.Equal("-1,000원", Ui.Text(Ui.Field<Label>(detail, "txt_discountPrice")));
 

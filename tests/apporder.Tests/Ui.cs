@@ -30,6 +30,8 @@ namespace apporder.Tests
 
         static Ui()
         {
+            // A control touched from another thread than its own throws, as on Windows under a debugger.
+            Control.CheckForIllegalCrossThreadCalls = true;
             var ready = new ManualResetEvent(false);
             Form created = null;
             Exception failed = null;
