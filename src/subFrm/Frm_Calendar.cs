@@ -145,6 +145,7 @@ namespace apporder.subFrm
             }
             catch (Exception ex)
             {
+                table_calendar.ResumeLayout();
                 MessageBox.Show("Error: " + ex.Message);
             }
 

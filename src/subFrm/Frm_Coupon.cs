@@ -310,7 +310,7 @@ namespace apporder.subFrm
                                 String today = DateTime.Now.ToString("yyyyMMddHHmmss");
                                 // The request is "0110000000000" followed by the current time in
                                 // yyyyMMddHHmmss form.
-                                send = System.Text.Encoding.ASCII.GetBytes("0110000000000" + today);
+                                System.Text.Encoding.ASCII.GetBytes("0110000000000" + today).CopyTo(send, 0);
                                 byte[] recive = new byte[2048];
                                 Array.Clear(recive, 0, recive.Length);
                                 int[] recive_datalen = new int[1] { 0 };
@@ -324,21 +324,30 @@ namespace apporder.subFrm
                                     // 50 bytes or fewer has no data and is ignored.
                                     if (recive_datalen[0] > 50)
                                     {
-                                        byte[] dataLenArray = new byte[5];
-                                        Array.Clear(dataLenArray, 0, dataLenArray.Length);
-                                        Buffer.BlockCopy(recive, 46, dataLenArray, 0, 4);
-                                        dataLen = int.Parse(System.Text.Encoding.Default.GetString(dataLenArray));
+                                        try
+                                        {
+                                            byte[] dataLenArray = new byte[5];
+                                            Array.Clear(dataLenArray, 0, dataLenArray.Length);
+                                            Buffer.BlockCopy(recive, 46, dataLenArray, 0, 4);
+                                            dataLen = int.Parse(System.Text.Encoding.Default.GetString(dataLenArray));
 
-                                        byte[] datastr = new byte[513];
-                                        // A length greater than 513 makes BlockCopy throw, and the
-                                        // outer catch shows that as a message.
-                                        Buffer.BlockCopy(recive, 50, datastr, 0, dataLen);
-                                        txt_couponNum.Text = System.Text.Encoding.Default.GetString(datastr);
-                                        isCouponEnter = true;
-                                        getCouponDetail(txt_couponNum.Text);
+                                            byte[] datastr = new byte[513];
+                                            // A length greater than 513 makes BlockCopy throw; the port
+                                            // is closed and the outer catch shows that as a message.
+                                            Buffer.BlockCopy(recive, 50, datastr, 0, dataLen);
+                                            txt_couponNum.Text = System.Text.Encoding.Default.GetString(datastr, 0, dataLen);
+                                            isCouponEnter = true;
+                                            getCouponDetail(txt_couponNum.Text);
+                                        }
+                                        catch
+                                        {
+                                            Serial_Close(port);
+                                            throw;
+                                        }
                                     }
                                 }
-                                // The port is closed only on this path, after a successful open.
+                                // The port is closed after a successful open, on this path and on
+                                // a failed parse above.
                                 Serial_Close(port);
                             }
                         }

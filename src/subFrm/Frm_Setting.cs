@@ -500,6 +500,7 @@ namespace apporder.subFrm
                     IntPtr escPtr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(escBytes.Length);
                     System.Runtime.InteropServices.Marshal.Copy(escBytes, 0, escPtr, escBytes.Length);
                     RawPrinterHelper.SendBytesToPrinter(portName, escPtr, escBytes.Length);
+                    System.Runtime.InteropServices.Marshal.FreeCoTaskMem(escPtr);
                 }
                 else
                 {
