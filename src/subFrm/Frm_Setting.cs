@@ -243,15 +243,14 @@ namespace apporder.subFrm
         /// </summary>
         private void toggle_storeState_CheckedChanged(object sender, EventArgs e)
         {
-            string result;
             if (toggle_storeState.Checked)
             {
-                lbl_storeState.Text = ((Main)parentControl).lbl_storeState.Text = result = "영업중";
+                lbl_storeState.Text = ((Main)parentControl).lbl_storeState.Text = "영업중";
                 ((Main)parentControl).lamp_storeState.CircleColor = Color.LimeGreen;
             }
             else
             {
-                lbl_storeState.Text = ((Main)parentControl).lbl_storeState.Text = result = "준비중";
+                lbl_storeState.Text = ((Main)parentControl).lbl_storeState.Text = "준비중";
                 ((Main)parentControl).lamp_storeState.CircleColor = Color.Gray;
             }
                 
@@ -301,8 +300,7 @@ namespace apporder.subFrm
                     string result = await response.Content.ReadAsStringAsync();
 
                     var obj = JObject.Parse(result);
-                    string _result = obj["result"].ToString();
-                    if (_result == "0000") return true;
+                    if (obj["result"].ToString() == "0000") return true;
                     return false;
                 }
 
