@@ -147,7 +147,7 @@ namespace apporder
                         // Item rows start at row 2, after the header row and divider row of the
                         // designer layout.
                         int jIndex = 2;
-                        foreach (JToken item in JArray.Parse(order["od_items"].ToString()))
+                        foreach (JToken item in items)
                         {
                             Label mainMenu = CreateMainLabel(item["menuName"].ToString());
                             Label mainAmount = CreateMainLabel(int.Parse(item["amount"].ToString()).ToString("N0")+"개", ContentAlignment.MiddleRight);
